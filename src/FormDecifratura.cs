@@ -292,6 +292,10 @@ namespace ExplicitPass
         private void playSound()
         {
             string filename = @"D:\Dev Store\Documents\IL MIO WINDOWS WORK\ExplicitPass\RISORSE\SoundTikButton3.wav";
+            if (!System.IO.File.Exists(filename))
+            {
+                return;
+            }
             System.Media.SoundPlayer sound_player = new System.Media.SoundPlayer();
             sound_player = new System.Media.SoundPlayer(filename);
             sound_player.Play();

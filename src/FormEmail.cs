@@ -497,11 +497,14 @@ namespace ExplicitPass
         }
 
         /// <summary>
-        /// Plays the click sound from a fixed file path. A new player is created on every call.
+        /// Plays the click sound from a fixed file path, or returns quietly when the file is missing.
+        /// A new player is created on every call.
         /// </summary>
         private void playSound()
         {
             string fileName = "D:\\Utente\\Documents\\IL MIO WINDOWS WORK\\ExplicitPass\\RISORSE\\SoundTikButton3.wav";
+            if (!System.IO.File.Exists(fileName))
+                return;
             System.Media.SoundPlayer soundPlayer1 = new System.Media.SoundPlayer();
             System.Media.SoundPlayer soundPlayer2 = new System.Media.SoundPlayer(fileName);
             soundPlayer2.Play();
@@ -839,7 +842,7 @@ namespace ExplicitPass
             this.vboxPasswordSender.Anchor = (AnchorStyles.Left | AnchorStyles.Right);
             this.vboxPasswordSender.Font = new Font("Arial", 12f, FontStyle.Bold);
             this.vboxPasswordSender.Location = new Point(10, 228);
-            this.vboxPasswordSender.Multiline = true;
+            this.vboxPasswordSender.Multiline = false;
             this.vboxPasswordSender.Name = "vboxPasswordSender";
             this.vboxPasswordSender.ScrollBars = ScrollBars.Horizontal;
             this.vboxPasswordSender.Size = new Size(250, 44);
