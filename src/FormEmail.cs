@@ -362,6 +362,8 @@ namespace ExplicitPass
         private void btnInvioEmail_Click(object sender, EventArgs e)
         {
             this.playSound();
+            // A new message on each click: an earlier one may be disposed and still hold its recipient.
+            this.msg = new MailMessage();
             try
             {
                 // MailAddress rejects an empty or malformed sender. Its exception text is shown as

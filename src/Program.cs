@@ -15,7 +15,6 @@ namespace ExplicitPass
         [STAThread]
         static void Main(string[] args)
         {
-            Application.EnableVisualStyles();
             string finestra = args.Length > 0 ? args[0] : "email";
             int lingua = args.Length > 1 ? Convert.ToInt32(args[1]) : 0;
             Form form;

@@ -56,6 +56,23 @@ namespace ExplicitPass.Tests
         }
 
         [Fact]
+        public void InvioEmailDopoLAvvisoDelMessaggioVuotoSpedisceUnaVoltaSola()
+        {
+            using (var server = new ServerSmtp())
+            using (FormEmail form = Compila("mittente@example.org", "destinatario@example.org", "", server.Porta, 0))
+            {
+                Assert.NotNull(Aiuti.ClickConAvviso(Aiuti.Campo<Button>(form, "btnInvioEmail")));
+                Aiuti.Campo<TextBox>(form, "boxEmailBody").Text = "Testo cifrato";
+
+                Assert.Null(Aiuti.ClickConAvviso(Aiuti.Campo<Button>(form, "btnInvioEmail")));
+
+                string messaggio = Assert.Single(server.Messaggi);
+                Assert.Contains("\nRCPT TO:<destinatario@example.org>\nDATA\n", messaggio);
+                Assert.Contains("\nTo: destinatario@example.org\n", messaggio);
+            }
+        }
+
+        [Fact]
         public void InserisciCredenzialiConservaLAccountNelleImpostazioni()
         {
             // A new address each run, so that a value saved by an earlier run cannot pass for this one.
