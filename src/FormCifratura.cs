@@ -90,8 +90,8 @@ namespace ExplicitPass {
         int linguaSel;
 
         /// <summary>
-        /// Client coordinates of the last button press on the form background. The drag keeps this
-        /// offset under the cursor.
+        /// Offset of the last button press on the form background from the form's outer corner,
+        /// border and title bar included. The drag keeps this offset under the cursor.
         /// </summary>
         int mouseX;
         int mouseY;
@@ -308,8 +308,8 @@ namespace ExplicitPass {
         /// </summary>
         private void FormCifratura_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
             this.mousedown = true;
-            this.mouseX = e.X;
-            this.mouseY = e.Y;
+            this.mouseX = this.PointToScreen(e.Location).X - this.DesktopLocation.X;
+            this.mouseY = this.PointToScreen(e.Location).Y - this.DesktopLocation.Y;
         }
 
         /// <summary>

@@ -267,11 +267,11 @@ namespace ExplicitPass
         //Permette di trascinare finestra muovendosi su qualsiasi punto della superficie meno che sui pulsanti
         private void FormDecifratura_MouseDown(object sender, MouseEventArgs e)
         {
-            // e.X and e.Y are the cursor's offset inside the form's client area. MouseMove
-            // subtracts them so the form keeps the same point under the cursor while dragging.
+            // The cursor's offset from the form's outer corner, border and title bar included.
+            // MouseMove subtracts it so the form keeps the same point under the cursor while dragging.
             mousedown = true;
-            mouseX = e.X;
-            mouseY = e.Y;
+            mouseX = this.PointToScreen(e.Location).X - this.DesktopLocation.X;
+            mouseY = this.PointToScreen(e.Location).Y - this.DesktopLocation.Y;
         }
 
         private void FormDecifratura_MouseMove(object sender, MouseEventArgs e)
