@@ -375,8 +375,18 @@ namespace ExplicitPass
                 int num = (int) MessageBox.Show(ex.Message);
                 return;
             }
-            // The port box text must parse as an integer for the client to be created.
-            SmtpClient smtpClient = new SmtpClient(this.boxServerSmtp.Text, Convert.ToInt32(this.boxPortaSmtp.Text));
+            // The port box text must parse as an integer for the client to be created. Otherwise
+            // the exception text is shown as is and the handler returns, as for the sender.
+            SmtpClient smtpClient;
+            try
+            {
+                smtpClient = new SmtpClient(this.boxServerSmtp.Text, Convert.ToInt32(this.boxPortaSmtp.Text));
+            }
+            catch (Exception ex)
+            {
+                int num = (int) MessageBox.Show(ex.Message);
+                return;
+            }
             try
             {
                 // An empty or malformed recipient throws here. That is reported as a missing
@@ -397,7 +407,8 @@ namespace ExplicitPass
             {
                 this.msg.Body = this.boxEmailBody.Text;
                 // The sender address doubles as the SMTP login name, paired with the plain copy of
-                // the password.
+                // the password. STARTTLS comes first, so that neither travels in clear.
+                smtpClient.EnableSsl = true;
                 smtpClient.Credentials = (ICredentialsByHost) new NetworkCredential(this.boxEmailSender.Text, this.boxPasswordSender.Text);
                 try
                 {
@@ -707,8 +718,8 @@ namespace ExplicitPass
         private void FormEmail_MouseDown(object sender, MouseEventArgs e)
         {
             this.mousedown = true;
-            this.mouseX = e.X;
-            this.mouseY = e.Y;
+            this.mouseX = this.PointToScreen(e.Location).X - this.DesktopLocation.X;
+            this.mouseY = this.PointToScreen(e.Location).Y - this.DesktopLocation.Y;
         }
 
         private void FormEmail_MouseMove(object sender, MouseEventArgs e)
@@ -869,6 +880,7 @@ namespace ExplicitPass
             this.boxPasswordSender.Size = new Size(250, 44);
             this.boxPasswordSender.TabIndex = 8;
             this.boxPasswordSender.WordWrap = false;
+            this.boxPasswordSender.Visible = false;
             this.lblEmailSender.Anchor = (AnchorStyles.Left | AnchorStyles.Right);
             this.lblEmailSender.Font = new Font("Arial", 14.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 0);
             this.lblEmailSender.ImeMode = ImeMode.NoControl;

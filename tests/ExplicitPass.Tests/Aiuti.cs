@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -53,15 +56,18 @@ namespace ExplicitPass.Tests
 
     /// <summary>
     /// An SMTP server on 127.0.0.1 that answers every command with success and keeps each message
-    /// it receives, envelope commands and data together.
+    /// it receives, envelope commands and data together. It offers STARTTLS with the certificate
+    /// localhost.pfx, which the tests' process trusts.
     /// </summary>
     sealed class ServerSmtp : IDisposable
     {
+        private static readonly X509Certificate2 certificato = new X509Certificate2(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ServerSmtp).Assembly.CodeBase).LocalPath), "localhost.pfx"), "");
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         public readonly List<string> Messaggi = new List<string>();
 
         public ServerSmtp()
         {
+            ServicePointManager.ServerCertificateValidationCallback = (s, c, catena, errori) => c.GetCertHashString() == certificato.GetCertHashString();
             listener.Start();
             new Thread(Servi) { IsBackground = true }.Start();
         }
@@ -83,6 +89,17 @@ namespace ExplicitPass.Tests
                         for (string riga = reader.ReadLine(); riga != null && riga != "QUIT"; riga = reader.ReadLine())
                         {
                             messaggio.Append(riga).Append('\n');
+                            if (riga.StartsWith("EHLO "))
+                                writer.WriteLine("250-localhost\r\n250-STARTTLS");
+                            if (riga == "STARTTLS")
+                            {
+                                writer.WriteLine("220 Ready");
+                                var ssl = new SslStream(client.GetStream());
+                                ssl.AuthenticateAsServer(certificato, false, SslProtocols.Tls | SslProtocols.Tls12, false);
+                                reader = new StreamReader(ssl);
+                                writer = new StreamWriter(ssl) { AutoFlush = true, NewLine = "\r\n" };
+                                continue;
+                            }
                             if (riga != "DATA")
                             {
                                 writer.WriteLine("250 OK");

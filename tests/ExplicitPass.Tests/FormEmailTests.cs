@@ -29,6 +29,8 @@ namespace ExplicitPass.Tests
 
                 string messaggio = Assert.Single(server.Messaggi);
                 Assert.Contains("MAIL FROM:<mittente@example.org>", messaggio);
+                // STARTTLS comes before anything of the message or the account.
+                Assert.Matches("^EHLO [^\n]*\nSTARTTLS\nEHLO [^\n]*\nMAIL FROM:", messaggio);
                 Assert.Contains("RCPT TO:<destinatario@example.org>", messaggio);
                 Assert.Contains("Subject: Oggetto di prova", messaggio);
                 Assert.EndsWith("\n\nTesto cifrato\n", messaggio);
@@ -40,10 +42,11 @@ namespace ExplicitPass.Tests
         [InlineData("non un indirizzo", "destinatario@example.org", "Testo", 0, "")]
         [InlineData("mittente@example.org", "", "Testo", 0, "Errore|Inserire l'indirizzo email")]
         [InlineData("mittente@example.org", "destinatario@example.org", "", 1, "Error|You must enter the message.")]
-        public void InvioEmailSenzaDatiValidiAvvisaENonSpedisce(string mittente, string destinatario, string corpo, int lingua, string atteso)
+        [InlineData("mittente@example.org", "destinatario@example.org", "Testo", 0, "|Input string was not in a correct format.", "")]
+        public void InvioEmailSenzaDatiValidiAvvisaENonSpedisce(string mittente, string destinatario, string corpo, int lingua, string atteso, string porta = null)
         {
             using (var server = new ServerSmtp())
-            using (FormEmail form = Compila(mittente, destinatario, corpo, server.Porta, lingua))
+            using (FormEmail form = Compila(mittente, destinatario, corpo, porta ?? server.Porta, lingua))
             {
                 string[] avviso = Aiuti.ClickConAvviso(Aiuti.Campo<Button>(form, "btnInvioEmail"));
 
@@ -107,6 +110,8 @@ namespace ExplicitPass.Tests
                 var premi = typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 var rilascia = typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 var click = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+                // The masked box is shorter than the plain one: the plain box must not show beneath it.
+                Assert.False(inChiaro.Visible);
 
                 mascherata.Text = "segreta";
                 Assert.Equal("segreta", inChiaro.Text);
